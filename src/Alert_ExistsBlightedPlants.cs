@@ -49,6 +49,7 @@ namespace BlightedAlert
             foreach (Plant plant in BlightedPlants)
             {
                 // The designation goes through each plant's own map's designation manager.
+                plant.Map.designationManager.RemoveAllDesignationsOn(plant);
                 plant.Map.designationManager.AddDesignation(new Designation(plant, DesignationDefOf.CutPlant));
             }
         }

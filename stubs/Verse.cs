@@ -31,6 +31,8 @@ public record struct Designation(Thing target, DesignationDef def);
 public class DesignationManager : List<Designation>
 {
     public void AddDesignation(Designation des) => Add(des);
+
+    public void RemoveAllDesignationsOn(Thing t) => RemoveAll(d => d.target == t);
 }
 
 public static class Find

@@ -15,7 +15,7 @@ public class BlightedAlertTests
     {
         Translator.LoadKeyed(AppContext.GetData("EntryPointFileDirectoryPath") + "/../Languages/English/Keyed/BlightedAlert.xml");
         Alert_ExistsBlightedPlants alert = new();
-        Assert.Same(blighted, Assert.Single(alert.GetReport().culprits));
+        Assert.Equal([blighted], alert.GetReport().culprits);
         Assert.Equal("Blighted plants", alert.defaultLabel);
         Find.CurrentMap = null;
         Assert.Empty(alert.GetReport().culprits);
@@ -24,7 +24,9 @@ public class BlightedAlertTests
     [Fact]
     public void ClickDesignatesBlightedPlants()
     {
-        new Alert_ExistsBlightedPlants().Click();
-        Assert.Equal(new Designation(blighted, DesignationDefOf.CutPlant), Assert.Single(map.designationManager));
+        Alert_ExistsBlightedPlants alert = new();
+        alert.Click();
+        alert.Click();
+        Assert.Equal([new(blighted, DesignationDefOf.CutPlant)], map.designationManager);
     }
 }
